@@ -23,8 +23,8 @@ public class GetUserByUserNameInteractor : IInteractorRequestHandler<string, Get
 
     public GetUserByUserNameInteractor(IUserRepository userRepository)
     {
-        // One builder per interactor instance, so repeated Handle calls on the same instance add
-        // to the same builder.
+        // One builder per interactor instance; its Create starts it afresh, so repeated Handle calls
+        // on the same instance do not share a result.
         _builder = new RequestResultBuilder<GetUserByUserNameOutDto>();
         _userRepository = userRepository;
         _domainToOutDtoMapper =

@@ -1,0 +1,5 @@
+namespace Bralavia.Business.Common.UseCases.Interfaces;
+
+public interface ICommonServices
+{
+}

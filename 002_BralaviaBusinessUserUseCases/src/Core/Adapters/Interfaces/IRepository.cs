@@ -1,0 +1,5 @@
+namespace Bralavia.Core.Adapters.Interfaces;
+
+public interface IRepository
+{
+}
