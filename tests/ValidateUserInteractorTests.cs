@@ -28,12 +28,12 @@ public class ValidateUserInteractorTests
     }
 
     [Fact]
-    public void FailedCheckIsNoContent()
+    public void FailedCheckIsInternalServerError()
     {
         IRequestResult<ValidateUserOutDto> result =
             _interactor.Handle(new ValidateUserInDto { UserId = 3, Password = "secret" });
 
-        Assert.Equal(HttpStatusCode.NoContent, result.HttpStatusCode);
+        Assert.Equal(HttpStatusCode.InternalServerError, result.HttpStatusCode);
         Assert.Equal("data was not retrieved", result.MessageErrors["1"]);
         Assert.Null(result.Value);
     }

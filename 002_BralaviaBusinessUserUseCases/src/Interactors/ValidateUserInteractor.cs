@@ -39,9 +39,9 @@ public class ValidateUserInteractor : IInteractorRequestHandler<ValidateUserInDt
         }
         catch (Exception)
         {
-            // A failed check reports status NoContent with error code "1", not a false
+            // A failed check reports status InternalServerError with error code "1", not a false
             // IsAuthenticated.
-            _ = _builder.AddHttpStatusCode(HttpStatusCode.NoContent);
+            _ = _builder.AddHttpStatusCode(HttpStatusCode.InternalServerError);
             _ = _builder.AddMessageError("1", "data was not retrieved");
         }
 
